@@ -1,0 +1,9 @@
+using System.Text.Json.Serialization;
+
+namespace Azure.Mcp.Tools.Redis.Commands;
+
+[JsonSerializable(typeof(ResourceListCommand.ResourceListCommandResult))]
+[JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
+internal sealed partial class RedisJsonContext : JsonSerializerContext
+{
+}
