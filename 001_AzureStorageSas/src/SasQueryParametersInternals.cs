@@ -1,6 +1,4 @@
 using System;
-using Azure.Core;
-using Azure.Storage.Shared;
 
 namespace Azure.Storage.Sas
 {

@@ -21,49 +21,9 @@ namespace Azure.Mcp.Tools.Aks.Commands;
 // </remarks>
 
 // Cluster Context
-[JsonSerializable(typeof(ClusterGetCommand.ClusterGetCommandResult))]
-[JsonSerializable(typeof(Models.Cluster))]
 
 // Nodepool Context
-[JsonSerializable(typeof(NodepoolGetCommand.NodepoolGetCommandResult))]
-[JsonSerializable(typeof(NodePool))]
-[JsonSerializable(typeof(NodePoolPowerState))]
-[JsonSerializable(typeof(NodePoolSecurityProfile))]
-[JsonSerializable(typeof(NodePoolGpuProfile))]
-[JsonSerializable(typeof(NodePoolUpgradeSettings))]
-[JsonSerializable(typeof(NodePoolNetworkProfile))]
-[JsonSerializable(typeof(PortRange))]
-[JsonSerializable(typeof(IPTag))]
 
 // Cluster Profile Context
-[JsonSerializable(typeof(ClusterNetworkProfile))]
-[JsonSerializable(typeof(ClusterNetworkLoadBalancerProfile))]
-[JsonSerializable(typeof(EffectiveOutboundIPReference))]
-[JsonSerializable(typeof(Dictionary<string, Dictionary<string, string>>))]
-[JsonSerializable(typeof(ResourceIdentity))]
-[JsonSerializable(typeof(ManagedIdentityReference))]
-[JsonSerializable(typeof(WindowsProfile))]
-[JsonSerializable(typeof(WindowsGmsaProfile))]
-[JsonSerializable(typeof(ServicePrincipalProfile))]
-[JsonSerializable(typeof(OidcIssuerProfile))]
-[JsonSerializable(typeof(AutoUpgradeProfile))]
-[JsonSerializable(typeof(ClusterSecurityProfile))]
-[JsonSerializable(typeof(AzureKeyVaultKms))]
-[JsonSerializable(typeof(DefenderProfile))]
-[JsonSerializable(typeof(DefenderSecurityMonitoring))]
-[JsonSerializable(typeof(ImageCleanerProfile))]
-[JsonSerializable(typeof(WorkloadIdentityProfile))]
-[JsonSerializable(typeof(ClusterStorageProfile))]
-[JsonSerializable(typeof(CsiDriverProfile))]
-[JsonSerializable(typeof(SnapshotControllerProfile))]
-[JsonSerializable(typeof(ClusterMetricsProfile))]
-[JsonSerializable(typeof(CostAnalysisProfile))]
-[JsonSerializable(typeof(ClusterNodeProvisioningProfile))]
-[JsonSerializable(typeof(ClusterBootstrapProfile))]
-[JsonSerializable(typeof(AiToolchainOperatorProfile))]
-[JsonSerializable(typeof(WorkloadAutoScalerProfile))]
-[JsonSerializable(typeof(WorkloadAutoScalerKeda))]
-[JsonSerializable(typeof(WorkloadAutoScalerVerticalPodAutoscaler))]
-[JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
 internal sealed partial class AksJsonContext : JsonSerializerContext
 ;

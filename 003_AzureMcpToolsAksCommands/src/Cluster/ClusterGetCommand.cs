@@ -5,7 +5,7 @@ using Azure.Mcp.Core.Commands;
 using Azure.Mcp.Core.Extensions;
 using Azure.Mcp.Tools.Aks.Models;
 using Azure.Mcp.Tools.Aks.Options.Cluster;
-using Azure.Mcp.Tools.Aks.Options.Nodepool;
+using Azure.Mcp.Tools.Aks.Options;
 using Azure.Mcp.Tools.Aks.Services;
 using Microsoft.Extensions.Logging;
 
@@ -135,14 +135,14 @@ public sealed partial class ClusterGetCommand(ILogger<ClusterGetCommand> logger)
         base.RegisterOptions(command);
         // The cluster option is added as optional, so without a name the command returns every
         // matching cluster instead of failing validation.
-        command.Options.Add(AksOptionDefinitions.Cluster.Cluster.AsOptional());
+        command.Options.Add(AksOptionDefinitions.Cluster.AsOptional());
     }
 
     protected override ClusterGetOptions BindOptions(ParseResult parseResult)
     {
         var options = base.BindOptions(parseResult);
         // GetValueOrDefault yields null when the option is absent, and null means no name filter.
-        options.Cluster = parseResult.GetValueOrDefault<string>(AksOptionDefinitions.Cluster.Cluster.Name);
+        options.Cluster = parseResult.GetValueOrDefault<string>(AksOptionDefinitions.Cluster.Name);
         return options;
     }
 

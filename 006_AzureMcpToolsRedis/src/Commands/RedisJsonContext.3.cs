@@ -9,9 +9,6 @@ using System.Text.Json.Serialization.Metadata;
 
 namespace Azure.Mcp.Tools.Redis.Commands;
 
-[JsonSerializable(typeof(ResourceListCommand.ResourceListCommandResult))]
-[JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
 internal sealed partial class RedisJsonContext : JsonSerializerContext
 {
 }

@@ -2,7 +2,6 @@ using System.Text.Json.Serialization;
 
 namespace Azure.Mcp.Tools.Redis.Commands;
 
-[JsonSerializable(typeof(ResourceListCommand.ResourceListCommandResult))]
 [JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault)]
 internal sealed partial class RedisJsonContext : JsonSerializerContext
 {

@@ -1,0 +1,3 @@
+namespace Azure.Mcp.Core.Models.Identity;
+
+public sealed class ManagedIdentityInfo;

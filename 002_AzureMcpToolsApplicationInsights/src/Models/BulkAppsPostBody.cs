@@ -1,0 +1,3 @@
+namespace Azure.Mcp.Tools.ApplicationInsights.Models;
+
+public sealed class BulkAppsPostBody;

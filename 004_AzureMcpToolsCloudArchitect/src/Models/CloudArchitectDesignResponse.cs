@@ -1,0 +1,3 @@
+namespace Azure.Mcp.Tools.CloudArchitect.Models;
+
+public sealed class CloudArchitectDesignResponse;

@@ -1,0 +1,3 @@
+namespace Azure.Mcp.Tools.CloudArchitect.Options;
+
+public sealed class RequirementImportance;

@@ -1,0 +1,6 @@
+namespace Azure.Mcp.Tools.AppService.Commands.Database;
+
+public sealed class DatabaseAddCommand
+{
+    public sealed record Result;
+}

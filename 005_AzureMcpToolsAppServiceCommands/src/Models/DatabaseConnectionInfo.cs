@@ -1,0 +1,3 @@
+namespace Azure.Mcp.Tools.AppService.Models;
+
+public sealed class DatabaseConnectionInfo;

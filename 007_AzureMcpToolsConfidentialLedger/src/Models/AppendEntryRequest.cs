@@ -1,0 +1,3 @@
+namespace Azure.Mcp.Tools.ConfidentialLedger.Models;
+
+public sealed class AppendEntryRequest;

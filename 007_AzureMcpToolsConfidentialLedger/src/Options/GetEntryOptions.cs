@@ -1,0 +1,3 @@
+namespace Azure.Mcp.Tools.ConfidentialLedger.Options;
+
+public sealed class GetEntryOptions;
