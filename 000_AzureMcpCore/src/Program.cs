@@ -3,7 +3,9 @@ using System.Text.Json;
 using System.Text.Json.Nodes;
 using Azure.Mcp.Core.Commands;
 using Azure.Mcp.Tools.Aks.Commands.Cluster;
+using Azure.Mcp.Tools.Aks.Services;
 using Microsoft.Extensions.DependencyInjection;
+using Stubs.SignIn;
 
 namespace Azure.Mcp.Core;
 
@@ -21,6 +23,9 @@ public static class Program
     {
         using var services = new ServiceCollection()
             .AddLogging()
+            .AddSingleton<HttpClient>()
+            .AddSingleton<SignInStandIn>()
+            .AddSingleton<IAksService, AksService>()
             .AddSingleton<ClusterGetCommand>()
             .BuildServiceProvider();
 
