@@ -25,5 +25,4 @@ namespace Azure.Mcp.Tools.Aks.Commands;
 // Nodepool Context
 
 // Cluster Profile Context
-internal sealed partial class AksJsonContext : JsonSerializerContext
-;
+internal sealed partial class AksJsonContext : JsonSerializerContext;
