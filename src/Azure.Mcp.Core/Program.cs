@@ -1,4 +1,5 @@
 using System.CommandLine;
+using System.Net;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using Azure.Mcp.Core.Commands;
@@ -51,6 +52,6 @@ public static class Program
             ["results"] = response.Results?.Value
         };
         output.WriteLine(json.ToJsonString(Indented));
-        return response.Status == 200 ? 0 : 1;
+        return response.Status == (int)HttpStatusCode.OK ? 0 : 1;
     }
 }

@@ -1,4 +1,5 @@
 using System.CommandLine;
+using System.Net;
 using Azure.Mcp.Core.Extensions;
 using Azure.Mcp.Core.Options;
 
@@ -54,5 +55,5 @@ public abstract class BaseDatabaseCommand<TOptions> where TOptions : Subscriptio
 
     protected virtual string GetErrorMessage(Exception ex) => ex.Message;
 
-    protected virtual int GetStatusCode(Exception ex) => 500;
+    protected virtual int GetStatusCode(Exception ex) => (int)HttpStatusCode.InternalServerError;
 }

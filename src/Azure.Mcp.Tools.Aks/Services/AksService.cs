@@ -1,3 +1,4 @@
+using System.Net;
 using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -89,7 +90,7 @@ public sealed class AksService(HttpClient httpClient, SignInStandIn signIn) : IA
                 using var response = await httpClient.SendAsync(request);
                 if (response.IsSuccessStatusCode)
                     return JsonNode.Parse(await response.Content.ReadAsStringAsync())!.AsObject();
-                if (attempt >= maxRetries || (int)response.StatusCode is not (408 or 429 or >= 500))
+                if (attempt >= maxRetries || response.StatusCode is not (HttpStatusCode.RequestTimeout or HttpStatusCode.TooManyRequests or >= HttpStatusCode.InternalServerError))
                     throw new HttpRequestException(
                         $"Azure Resource Manager answered {(int)response.StatusCode} for {url}", null, response.StatusCode);
             }
